@@ -5,6 +5,8 @@ using Object = UnityEngine.Object;
 
 /// <summary>
 /// Update and Main are empty, so this component does nothing yet.
+/// Attached to a scene object; its Update adds no per-frame behaviour.
+/// Empty Update and Main bodies mean attaching this component changes nothing each frame.
 /// </summary>
 [Serializable]
 public class MainController : MonoBehaviour
@@ -13,10 +15,18 @@ public class MainController : MonoBehaviour
 	{
 	}
 
+	/// <summary>
+	/// Unity calls this every frame; it is virtual so subclasses can override.
+	/// Unity calls Update once per frame; this body is empty, so attaching the script has no
+	/// visible effect.
+	/// </summary>
 	public virtual void Update()
 	{
 	}
 
+	/// <summary>
+	/// Empty hook; Unity calls Update each frame, but Main only runs when invoked.
+	/// </summary>
 	public virtual void Main()
 	{
 	}

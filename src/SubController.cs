@@ -5,6 +5,7 @@ using Object = UnityEngine.Object;
 
 /// <summary>
 /// Update and Main are empty, so this component does nothing yet.
+/// Update and Main are empty, so this component currently has no effect.
 /// </summary>
 [Serializable]
 public class SubController : MonoBehaviour
@@ -13,10 +14,17 @@ public class SubController : MonoBehaviour
 	{
 	}
 
+	/// <summary>
+	/// Unity calls this every frame; it is virtual so subclasses can override.
+	/// Update runs every frame but is empty, so this component changes nothing in the scene.
+	/// </summary>
 	public virtual void Update()
 	{
 	}
 
+	/// <summary>
+	/// Empty hook; Unity never calls Main by itself, unlike Update.
+	/// </summary>
 	public virtual void Main()
 	{
 	}
